@@ -1,8 +1,8 @@
 namespace wbdz.Tests
 {
     using System.Drawing;
-    using System.Linq;
     using System.Globalization;
+    using System.Linq;
     using System.Reflection;
     using wbdz.Properties;
     using Xunit;
@@ -20,8 +20,7 @@ namespace wbdz.Tests
             Assert.Equal(256, Images.Length);
             foreach (PropertyInfo property in Images)
             {
-                Bitmap image = (Bitmap)property.GetValue(null);
-                Assert.True(image != null, property.Name + " gives no image");
+                Assert.True(property.GetValue(null) != null, property.Name + " gives no image");
             }
 
             Assert.IsType<Bitmap>(Resources.ResourceManager.GetObject("zg25"));
