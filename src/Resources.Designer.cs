@@ -19,7 +19,7 @@ namespace wbdz.Properties
         {
             get
             {
-                if ((resourceMan is null))
+                if (resourceMan is null)
                 {
                     System.Resources.ResourceManager temp = new System.Resources.ResourceManager("wbdz.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
